@@ -8,16 +8,22 @@ namespace MCLIB_NET.Tests
 {
     public class JobTests
     {
+        // Every member of TA cast to TB names the same member, and casts back to itself.
+        private static void AssertMatchedOneForOne<TA, TB>() where TA : struct, Enum where TB : struct, Enum
+        {
+            Assert.Equal(Enum.GetNames(typeof(TA)), Enum.GetNames(typeof(TB)));
+            foreach (TA a in Enum.GetValues(typeof(TA)))
+            {
+                var b = (TB)Enum.ToObject(typeof(TB), a);
+                Assert.Equal(a.ToString(), b.ToString());
+                Assert.Equal(a, (TA)Enum.ToObject(typeof(TA), b));
+            }
+        }
+
         [Fact]
         public void PickConnection_DeviceAndNodeTypesCastBothWays_BaudRateHasNoMemberForOne()
         {
-            foreach (EDeviceTypeManaged device in Enum.GetValues(typeof(EDeviceTypeManaged)))
-            {
-                ENodeTypeManaged node = (ENodeTypeManaged)device;
-                Assert.Equal(device.ToString(), node.ToString());
-                Assert.Equal(device, (EDeviceTypeManaged)node);
-            }
-            Assert.Equal(Enum.GetNames(typeof(EDeviceTypeManaged)), Enum.GetNames(typeof(ENodeTypeManaged)));
+            AssertMatchedOneForOne<EDeviceTypeManaged, ENodeTypeManaged>();
             Assert.False(Enum.IsDefined(typeof(EBaudRateManaged), 1));
         }
 
@@ -32,13 +38,7 @@ namespace MCLIB_NET.Tests
         [Fact]
         public void ReadWriteObjects_DataSizeAndDataTypeCastBothWaysForEveryMember()
         {
-            foreach (EDataSizeManaged size in Enum.GetValues(typeof(EDataSizeManaged)))
-            {
-                EDataTypeManaged type = (EDataTypeManaged)size;
-                Assert.Equal(size.ToString(), type.ToString());
-                Assert.Equal(size, (EDataSizeManaged)type);
-            }
-            Assert.Equal(Enum.GetNames(typeof(EDataTypeManaged)), Enum.GetNames(typeof(EDataSizeManaged)));
+            AssertMatchedOneForOne<EDataSizeManaged, EDataTypeManaged>();
         }
 
         [Fact]
